@@ -1,0 +1,43 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ComponentModel.DataAnnotations;
+namespace CalbeRo.Common.DB
+{
+    /// <summary>
+    /// 从code_lanes_port表中提取的实体类
+    /// </summary>
+    [Table("code_lanes_port")]
+    public class code_lanes_port_md
+    {
+        /// <summary>
+        /// 对应字段：GID
+        /// </summary>
+        [Key]
+        public string GID { get; set; }
+
+        /// <summary>
+        /// 对应字段：LANEID
+        /// </summary>
+        public string LANEID { get; set; }
+
+        /// <summary>
+        /// 对应字段：PORTID
+        /// </summary>
+        public string PORTID { get; set; }
+
+        /// <summary>
+        /// 对应字段：ORDERNO
+        /// </summary>
+        public int? ORDERNO { get; set; }
+
+        /// <summary>
+        /// 赋值方法
+        /// </summary>
+        public void SaveCopy(code_lanes_port_md newrec)
+	    {
+        	this.LANEID = newrec.LANEID;
+        	this.PORTID = newrec.PORTID;
+        	this.ORDERNO = newrec.ORDERNO;
+		}
+
+    }
+}
