@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
@@ -22,17 +23,15 @@ namespace CalbeRo.Common.Tests
             var sets = typeof(CommonDataContext).GetProperties()
                 .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
                 .Select(p => p.PropertyType.GetGenericArguments()[0]).ToList();
-            var keys = sets.ToDictionary(t => t, t =>
-            {
-                var key = t.GetProperties().Single(p => p.GetCustomAttribute<KeyAttribute>() != null);
-                return key.PropertyType == typeof(Guid) ? (object)Guid.NewGuid() : NewKey();
-            });
+            var keys = new Dictionary<Type, object>();
             using (var db = new CommonDataContext())
             {
                 foreach (var type in sets)
                 {
+                    var key = type.GetProperties().Single(p => p.GetCustomAttribute<KeyAttribute>() != null);
+                    keys[type] = key.PropertyType == typeof(Guid) ? (object)Guid.NewGuid() : NewKey();
                     var row = Activator.CreateInstance(type);
-                    type.GetProperties().Single(p => p.GetCustomAttribute<KeyAttribute>() != null).SetValue(row, keys[type]);
+                    key.SetValue(row, keys[type]);
                     db.Set(type).Add(row);
                 }
                 db.SaveChanges();

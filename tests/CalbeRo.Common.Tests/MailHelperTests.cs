@@ -86,7 +86,8 @@ namespace CalbeRo.Common.Tests
             {
                 var title = NewTitle();
                 Assert.True(sender.Value(title, "body", "to@example.test"));
-                Assert.Equal(new[] { "Create", sender.Key }, new[] { Queued(title).SendStatus, Queued(title).SmtpConfig });
+                var row = Queued(title);
+                Assert.Equal(new[] { "Create", sender.Key }, new[] { row.SendStatus, row.SmtpConfig });
             }
         }
 
@@ -96,7 +97,8 @@ namespace CalbeRo.Common.Tests
             StoreOnlySenders("another");
             var title = NewTitle();
             Assert.False(MailHelper.SendMailCommon(title, "body", "to@example.test"));
-            Assert.Equal(new[] { "Fail", null }, new[] { Queued(title).SendStatus, Queued(title).SmtpConfig });
+            var row = Queued(title);
+            Assert.Equal(new[] { "Fail", null }, new[] { row.SendStatus, row.SmtpConfig });
         }
     }
 }
