@@ -25,7 +25,7 @@ namespace CalbeRo.Common.Helper
         public static bool SendMail(string title, string body, string sendTo)
         {
             bool result = false;
-            var db = new CommonDataContext();
+            using var db = new CommonDataContext();
             var sets = db.MailSendSmtp.AsNoTracking().ToList();//查询配置
             MailSendSmtp config = null;
             if (sets.Count > 0)//随机选择发送配置
@@ -65,7 +65,7 @@ namespace CalbeRo.Common.Helper
         public static bool SendMail(string configId,string title, string body, string sendTo,string showName=null,string sender=null)
         {
             bool result = false;
-            var db = new CommonDataContext();
+            using var db = new CommonDataContext();
             var sets = db.MailSendSmtp.AsNoTracking().FirstOrDefault(c => c.GID == configId);//查询配置
             var email = new MailSend();//创建发送记录
             email.SendTo = sendTo;

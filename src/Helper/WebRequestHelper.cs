@@ -37,8 +37,8 @@ namespace CalbeRo.Common.Helper
 
             // GetResponse throws WebException on connection failures, timeouts and non-success
             // status codes, so callers get an exception rather than an error body.
-            HttpWebResponse HttpWResp = (HttpWebResponse)myReq.GetResponse();
-            StreamReader myStreamReader = new StreamReader(HttpWResp.GetResponseStream());
+            using HttpWebResponse HttpWResp = (HttpWebResponse)myReq.GetResponse();
+            using StreamReader myStreamReader = new StreamReader(HttpWResp.GetResponseStream());
             strResult = myStreamReader.ReadToEnd();
             HttpWResp.Close();
             myStreamReader.Close();
@@ -67,7 +67,7 @@ namespace CalbeRo.Common.Helper
                 // ContentLength counts UTF-8 bytes, not characters: "é" is one character but two
                 // bytes, and it must match the bytes written below.
                 myReq.ContentLength = Encoding.UTF8.GetByteCount(json);
-                Stream newStream = myReq.GetRequestStream();
+                using Stream newStream = myReq.GetRequestStream();
                 newStream.Write(formData, 0, formData.Length);
                 myReq.Timeout = 10000;
                 newStream.Close();
@@ -76,8 +76,8 @@ namespace CalbeRo.Common.Helper
             {
                 myReq.ContentLength = 0;
             }
-            HttpWebResponse HttpWResp = (HttpWebResponse)myReq.GetResponse();
-            StreamReader myStreamReader = new StreamReader(HttpWResp.GetResponseStream());
+            using HttpWebResponse HttpWResp = (HttpWebResponse)myReq.GetResponse();
+            using StreamReader myStreamReader = new StreamReader(HttpWResp.GetResponseStream());
             strResult = myStreamReader.ReadToEnd();
             HttpWResp.Close();
             myStreamReader.Close();
@@ -106,14 +106,14 @@ namespace CalbeRo.Common.Helper
                 {
                     if(parms.Length>0)
                     {parms += "&";}
-                    // Pairs are joined in enumeration order without escaping, so {a:1, b:2}
-                    // becomes "a=1&b=2".
-                    parms = parms + p.Key + "=" + p.Value;
+                    // Keys and values are URL-encoded and joined in enumeration order, so
+                    // {a:1, b:"x&y"} becomes "a=1&b=x%26y".
+                    parms = parms + WebUtility.UrlEncode(p.Key) + "=" + WebUtility.UrlEncode(p.Value);
                 }
                 byte[] bytes = Encoding.UTF8.GetBytes(parms);
                 myReq.ContentType = "application/x-www-form-urlencoded";
                 myReq.ContentLength = bytes.Length;
-                Stream requestStream = myReq.GetRequestStream();
+                using Stream requestStream = myReq.GetRequestStream();
                 requestStream.Write(bytes, 0, bytes.Length);
                 requestStream.Close();
             }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -80,7 +81,16 @@ namespace CalbeRo.Common.Tests
         public void FormPostReadsCompressedAndPlainReplies(string encoding)
         {
             var form = new Dictionary<string, string> { { "a", "1" }, { "port", "Zürich" } };
-            Assert.Equal("POST|application/x-www-form-urlencoded|16|a=1&port=Zürich", WebRequestHelper.DoPost(url + "?enc=" + encoding, form));
+            Assert.Equal("POST|application/x-www-form-urlencoded|20|a=1&port=Z%C3%BCrich", WebRequestHelper.DoPost(url + "?enc=" + encoding, form));
+        }
+
+        [Fact]
+        public void FormPostEncodesReservedCharacters()
+        {
+            var form = new Dictionary<string, string> { { "note", "a&b=c+d 5%" } };
+            var body = WebRequestHelper.DoPost(url, form).Split('|')[3];
+            var fields = body.Split('&').Select(pair => pair.Split('=')).ToDictionary(pair => WebUtility.UrlDecode(pair[0]), pair => WebUtility.UrlDecode(pair[1]));
+            Assert.Equal(form, fields);
         }
 
         [Fact]
