@@ -42,13 +42,13 @@ namespace CalbeRo.Common.Helper
             email.Body = body;
             if (config != null)
             {
-                email.SendStatus = "Create";
+                email.SendStatus = MailSend.MailSendStatusCreate;
                 email.SmtpConfig = config.GID;
                 result = true;
             }
             else
             {
-                email.SendStatus = "Fail";
+                email.SendStatus = MailSend.MailSendStatusFail;
                 logger.Error("没有配置发送邮箱，邮件将不会发送");
             }
             // The record is saved in both branches, so a failed attempt still leaves a "Fail" row
@@ -75,13 +75,13 @@ namespace CalbeRo.Common.Helper
             email.Sender = sender;
             if (sets != null)
             {
-                email.SendStatus = "Create";
+                email.SendStatus = MailSend.MailSendStatusCreate;
                 email.SmtpConfig = sets.GID;
                 result = true;
             }
             else
             {
-                email.SendStatus = "Fail";
+                email.SendStatus = MailSend.MailSendStatusFail;
                 logger.Error("没有配置发送邮箱，邮件将不会发送");
             }
             db.MailSend.Add(email);
