@@ -66,17 +66,17 @@ namespace CalbeRo.Common.Helper
         {
             bool result = false;
             using var db = new CommonDataContext();
-            var sets = db.MailSendSmtp.AsNoTracking().FirstOrDefault(c => c.GID == configId);//查询配置
+            var config = db.MailSendSmtp.AsNoTracking().FirstOrDefault(c => c.GID == configId);//查询配置
             var email = new MailSend();//创建发送记录
             email.SendTo = sendTo;
             email.Title = title;
             email.Body = body;
             email.ShowName = showName;
             email.Sender = sender;
-            if (sets != null)
+            if (config != null)
             {
                 email.SendStatus = MailSend.MailSendStatusCreate;
-                email.SmtpConfig = sets.GID;
+                email.SmtpConfig = config.GID;
                 result = true;
             }
             else
