@@ -97,7 +97,7 @@ namespace CalbeRo.Common.DB
 
         /// <summary>
         /// Each property name here sets the query entry point; the mapped table for
-        /// sys_param_set_md comes from its [Table] attribute.
+        /// op_status_md comes from its [Table] attribute.
         /// </summary>
         public DbSet<op_status_md> op_status { get; set; }
 
